@@ -1,0 +1,12 @@
+using ELDATRA.DC.INV.CL.Common.BaseEntity.BEAN;
+using com.dc.countryIn.auth.entity;
+
+namespace ELDATRA.DC.INV.CL.Common.AuthoringSel.BEAN
+{
+    /// <summary>
+    /// Named page subclass returned by the service for Fdi040 lists.
+    /// </summary>
+    class Fdi040Page : Page<Fdi040>
+    {
+    }
+}
