@@ -21,6 +21,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
             // Read after the dialog closes whatever the result, so a cancelled dialog still
             // overwrites the previous value with what the form returns.
             fdi030 = authoringForm.getFdi030();
+            authoringForm.Dispose();
             return result;
         }
     }
