@@ -17,7 +17,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel.HSN
         private IHSNAuthoring ihsnAuthoring = null;
 
         public HSNAuthoringProxy()
-            : base("comquery.service")
+            : base(AuthoringConst.WEB_SERVICE)
         {
             // The "as" cast yields null rather than throwing if the created proxy does not
             // implement IHSNAuthoring, so a mismatch only surfaces later as a
