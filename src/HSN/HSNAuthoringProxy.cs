@@ -1,6 +1,5 @@
 using ELDATRA.DC.INV.CL.Common.BaseEntity.BEAN;
 using com.dc.countryIn.auth.entity;
-using ELDATRA.DC.INV.CL.Common.AuthoringSel.BEAN;
 
 namespace ELDATRA.DC.INV.CL.Common.AuthoringSel.HSN
 {
@@ -33,110 +32,91 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel.HSN
         {
             // The service returns the named subclass, which is upcast implicitly to Page<Fdi030>;
             // callers never see the concrete page type.
-            Fdi030Page result = ihsnAuthoring.getFdi030List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi030List(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi030z> SelectFdi030z(string vpfno, int pageNo, int pageSize)
         {
-            Fdi030zPage result = ihsnAuthoring.getFdi030zList(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi030zList(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi031> SelectFdi031(string vpfno, int pageNo, int pageSize)
         {
-            Fdi031Page result = ihsnAuthoring.getFdi031List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi031List(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi031z> SelectFdi031z(string vpfno, int pageNo, int pageSize)
         {
-            Fdi031zPage result = ihsnAuthoring.getFdi031zList(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi031zList(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi033> SelectFdi033(string vpfno, int pageNo, int pageSize)
         {
-            Fdi033Page result = ihsnAuthoring.getFdi033List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi033List(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi034> SelectFdi034(string vpfno, int pageNo, int pageSize)
         {
-            Fdi034Page result = ihsnAuthoring.getFdi034List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi034List(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi035> SelectFdi035(string vpfno, int pageNo, int pageSize)
         {
-            Fdi035Page result = ihsnAuthoring.getFdi035List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi035List(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi036> SelectFdi036(string vpfno, int pageNo, int pageSize)
         {
             // Same pattern as the other Select methods: a new table needs both a page class and a
             // matching service method.
-            Fdi036Page result = ihsnAuthoring.getFdi036List(vpfno, pageNo,  pageSize);
-            return result;
+            return ihsnAuthoring.getFdi036List(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi037> SelectFdi037(string vpfno, int pageNo, int pageSize)
         {
-            Fdi037Page result = ihsnAuthoring.getFdi037List(vpfno, pageNo,  pageSize);
-            return result;
+            return ihsnAuthoring.getFdi037List(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi038> SelectFdi038(string vpfno, int pageNo, int pageSize)
         {
-            Fdi038Page result = ihsnAuthoring.getFdi038List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi038List(vpfno, pageNo, pageSize);
         }
         public Page<Fdi039> SelectFdi039(string vpfno, int pageNo, int pageSize)
         {
-            Fdi039Page result = ihsnAuthoring.getFdi039List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi039List(vpfno, pageNo, pageSize);
         }
         public Page<Fdi040> SelectFdi040(string vpfno, int pageNo, int pageSize)
         {
-            Fdi040Page result = ihsnAuthoring.getFdi040List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi040List(vpfno, pageNo, pageSize);
         }
         public Page<Fdi041> SelectFdi041(string vpfno, int pageNo, int pageSize)
         {
-            Fdi041Page result = ihsnAuthoring.getFdi041List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi041List(vpfno, pageNo, pageSize);
         }
 
         public Page<Fdi043> SelectFdi043(string vpfno, int pageNo, int pageSize)
         {
-            Fdi043Page result = ihsnAuthoring.getFdi043List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi043List(vpfno, pageNo, pageSize);
         }
         public Page<Fdi045> SelectFdi045(string vpfno, int pageNo, int pageSize)
         {
-            Fdi045Page result = ihsnAuthoring.getFdi045List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi045List(vpfno, pageNo, pageSize);
         }
         public Page<Fdi046> SelectFdi046(string vpfno, int pageNo, int pageSize)
         {
-            Fdi046Page result = ihsnAuthoring.getFdi046List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi046List(vpfno, pageNo, pageSize);
         }
         public Page<Fdi047> SelectFdi047(string vpfno, int pageNo, int pageSize)
         {
-            Fdi047Page result = ihsnAuthoring.getFdi047List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi047List(vpfno, pageNo, pageSize);
         }
         public Page<Fdi049> SelectFdi049(string vpfno, int pageNo, int pageSize)
         {
-            Fdi049Page result = ihsnAuthoring.getFdi049List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi049List(vpfno, pageNo, pageSize);
         }
         public Page<Fdi050> SelectFdi050(string vpfno, int pageNo, int pageSize)
         {
-            Fdi050Page result = ihsnAuthoring.getFdi050List(vpfno, pageNo, pageSize);
-            return result;
+            return ihsnAuthoring.getFdi050List(vpfno, pageNo, pageSize);
         }
     }
 }
