@@ -2,7 +2,8 @@ using System;
 using System.Windows.Forms;
 using ELDATRA.DC.INV.CL.Message;
 using ELDATRA.DC.INV.CL.Common.CLControls;
-using ELDATRA.DC.INV.CL.Common.AuthoringSel.BEAN;
+using ELDATRA.DC.INV.CL.Common.BaseEntity.BEAN;
+using com.dc.countryIn.auth.entity;
 using ELDATRA.DC.INV.CL.Common.AuthoringSel.HSN;
 using ELDATRA.DC.INV.CL.Common.BaseEntity.DSAuth;
 
@@ -100,7 +101,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 // then fill.
                 if (authType == 1)
                 {
-                    Fdi030Page value =(Fdi030Page)proxy.SelectFdi030(vpfNo,pageNO,pageSize);
+                    Page<Fdi030> value = proxy.SelectFdi030(vpfNo, pageNO, pageSize);
                     // "as" gives null when the conversion does not produce this table type. The
                     // null check below then leaves the grid empty instead of throwing.
                     Fdi030DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi030DataTable)) as Fdi030DataTable;
@@ -139,7 +140,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 
                 if (authType == 2)
                 {
-                    Fdi030zPage value = (Fdi030zPage)proxy.SelectFdi030z(vpfNo, pageNO, pageSize);
+                    Page<Fdi030z> value = proxy.SelectFdi030z(vpfNo, pageNO, pageSize);
                     Fdi030zDataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi030zDataTable)) as Fdi030zDataTable;
                     int j = 0;
 
@@ -163,7 +164,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 3)
                 {
-                    Fdi031Page value = (Fdi031Page)proxy.SelectFdi031(vpfNo, pageNO, pageSize);
+                    Page<Fdi031> value = proxy.SelectFdi031(vpfNo, pageNO, pageSize);
                     Fdi031DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi031DataTable)) as Fdi031DataTable;
                     int j = 0;
 
@@ -187,7 +188,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 4)
                 {
-                    Fdi031zPage value = (Fdi031zPage)proxy.SelectFdi031z(vpfNo, pageNO, pageSize);
+                    Page<Fdi031z> value = proxy.SelectFdi031z(vpfNo, pageNO, pageSize);
                     Fdi031zDataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi031zDataTable)) as Fdi031zDataTable;
                     int j = 0;
 
@@ -211,7 +212,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 5)
                 {
-                    Fdi033Page value = (Fdi033Page)proxy.SelectFdi033(vpfNo, pageNO, pageSize);
+                    Page<Fdi033> value = proxy.SelectFdi033(vpfNo, pageNO, pageSize);
                     Fdi033DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi033DataTable)) as Fdi033DataTable;
                     int j = 0;
 
@@ -235,7 +236,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 6)
                 {
-                    Fdi034Page value = (Fdi034Page)proxy.SelectFdi034(vpfNo, pageNO, pageSize);
+                    Page<Fdi034> value = proxy.SelectFdi034(vpfNo, pageNO, pageSize);
                     Fdi034DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi034DataTable)) as Fdi034DataTable;
                     int j = 0;
 
@@ -260,7 +261,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
 
                 if (authType == 7)
                 {
-                    Fdi035Page value = (Fdi035Page)proxy.SelectFdi035(vpfNo, pageNO, pageSize);
+                    Page<Fdi035> value = proxy.SelectFdi035(vpfNo, pageNO, pageSize);
                     Fdi035DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi035DataTable)) as Fdi035DataTable;
                     int j = 0;
 
@@ -284,7 +285,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 8)
                 {
-                    Fdi036Page value = (Fdi036Page)proxy.SelectFdi036(vpfNo, pageNO, pageSize);
+                    Page<Fdi036> value = proxy.SelectFdi036(vpfNo, pageNO, pageSize);
                     Fdi036DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi036DataTable)) as Fdi036DataTable;
                     int j = 0;
 
@@ -308,7 +309,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 9)
                 {
-                    Fdi037Page value = (Fdi037Page)proxy.SelectFdi037(vpfNo, pageNO, pageSize);
+                    Page<Fdi037> value = proxy.SelectFdi037(vpfNo, pageNO, pageSize);
                     Fdi037DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi037DataTable)) as Fdi037DataTable;
                     int j = 0;
 
@@ -332,7 +333,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 10)
                 {
-                    Fdi038Page value = (Fdi038Page)proxy.SelectFdi038(vpfNo, pageNO, pageSize);
+                    Page<Fdi038> value = proxy.SelectFdi038(vpfNo, pageNO, pageSize);
                     Fdi038DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi038DataTable)) as Fdi038DataTable;
                     int j = 0;
 
@@ -356,7 +357,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 11)
                 {
-                    Fdi039Page value = (Fdi039Page)proxy.SelectFdi039(vpfNo, pageNO, pageSize);
+                    Page<Fdi039> value = proxy.SelectFdi039(vpfNo, pageNO, pageSize);
                     Fdi039DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi039DataTable)) as Fdi039DataTable;
                     int j = 0;
 
@@ -380,7 +381,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 12)
                 {
-                    Fdi040Page value = (Fdi040Page)proxy.SelectFdi040(vpfNo, pageNO, pageSize);
+                    Page<Fdi040> value = proxy.SelectFdi040(vpfNo, pageNO, pageSize);
                     Fdi040DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi040DataTable)) as Fdi040DataTable;
                     int j = 0;
 
@@ -405,7 +406,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
 
                 if (authType == 13)
                 {
-                    Fdi041Page value = (Fdi041Page)proxy.SelectFdi041(vpfNo, pageNO, pageSize);
+                    Page<Fdi041> value = proxy.SelectFdi041(vpfNo, pageNO, pageSize);
                     Fdi041DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi041DataTable)) as Fdi041DataTable;
                     int j = 0;
 
@@ -429,7 +430,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 14)
                 {
-                    Fdi043Page value = (Fdi043Page)proxy.SelectFdi043(vpfNo, pageNO, pageSize);
+                    Page<Fdi043> value = proxy.SelectFdi043(vpfNo, pageNO, pageSize);
                     Fdi043DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi043DataTable)) as Fdi043DataTable;
                     int j = 0;
 
@@ -453,7 +454,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 15)
                 {
-                    Fdi045Page value = (Fdi045Page)proxy.SelectFdi045(vpfNo, pageNO, pageSize);
+                    Page<Fdi045> value = proxy.SelectFdi045(vpfNo, pageNO, pageSize);
                     Fdi045DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi045DataTable)) as Fdi045DataTable;
                     int j = 0;
 
@@ -479,7 +480,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 16)
                 {
-                    Fdi046Page value = (Fdi046Page)proxy.SelectFdi046(vpfNo, pageNO, pageSize);
+                    Page<Fdi046> value = proxy.SelectFdi046(vpfNo, pageNO, pageSize);
                     Fdi046DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi046DataTable)) as Fdi046DataTable;
                     int j = 0;
 
@@ -503,7 +504,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 17)
                 {
-                    Fdi047Page value = (Fdi047Page)proxy.SelectFdi047(vpfNo, pageNO, pageSize);
+                    Page<Fdi047> value = proxy.SelectFdi047(vpfNo, pageNO, pageSize);
                     Fdi047DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi047DataTable)) as Fdi047DataTable;
                     int j = 0;
 
@@ -527,7 +528,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 18)
                 {
-                    Fdi049Page value = (Fdi049Page)proxy.SelectFdi049(vpfNo, pageNO, pageSize);
+                    Page<Fdi049> value = proxy.SelectFdi049(vpfNo, pageNO, pageSize);
                     Fdi049DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi049DataTable)) as Fdi049DataTable;
                     int j = 0;
 
@@ -551,7 +552,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
                 }
                 if (authType == 19)
                 {
-                    Fdi050Page value = (Fdi050Page)proxy.SelectFdi050(vpfNo, pageNO, pageSize);
+                    Page<Fdi050> value = proxy.SelectFdi050(vpfNo, pageNO, pageSize);
                     Fdi050DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi050DataTable)) as Fdi050DataTable;
                     int j = 0;
 
@@ -591,7 +592,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              HSNAuthoringProxy proxy = new HSNAuthoringProxy();
              if (authType == 1)
              {
-                 Fdi030Page value = (Fdi030Page)proxy.SelectFdi030(vpfNo, pageNO, pageSize);
+                 Page<Fdi030> value = proxy.SelectFdi030(vpfNo, pageNO, pageSize);
                  Fdi030DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi030DataTable)) as Fdi030DataTable;
                  int j = 0;
 
@@ -619,7 +620,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
 
              if (authType == 2)
              {
-                 Fdi030zPage value = (Fdi030zPage)proxy.SelectFdi030z(vpfNo, pageNO, pageSize);
+                 Page<Fdi030z> value = proxy.SelectFdi030z(vpfNo, pageNO, pageSize);
                  Fdi030zDataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi030zDataTable)) as Fdi030zDataTable;
                  int j = 0;
 
@@ -643,7 +644,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 3)
              {
-                 Fdi031Page value = (Fdi031Page)proxy.SelectFdi031(vpfNo, pageNO, pageSize);
+                 Page<Fdi031> value = proxy.SelectFdi031(vpfNo, pageNO, pageSize);
                  Fdi031DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi031DataTable)) as Fdi031DataTable;
                  int j = 0;
 
@@ -667,7 +668,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 4)
              {
-                 Fdi031zPage value = (Fdi031zPage)proxy.SelectFdi031z(vpfNo, pageNO, pageSize);
+                 Page<Fdi031z> value = proxy.SelectFdi031z(vpfNo, pageNO, pageSize);
                  Fdi031zDataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi031zDataTable)) as Fdi031zDataTable;
                  int j = 0;
 
@@ -691,7 +692,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 5)
              {
-                 Fdi033Page value = (Fdi033Page)proxy.SelectFdi033(vpfNo, pageNO, pageSize);
+                 Page<Fdi033> value = proxy.SelectFdi033(vpfNo, pageNO, pageSize);
                  Fdi033DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi033DataTable)) as Fdi033DataTable;
                  int j = 0;
 
@@ -715,7 +716,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 6)
              {
-                 Fdi034Page value = (Fdi034Page)proxy.SelectFdi034(vpfNo, pageNO, pageSize);
+                 Page<Fdi034> value = proxy.SelectFdi034(vpfNo, pageNO, pageSize);
                  Fdi034DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi034DataTable)) as Fdi034DataTable;
                  int j = 0;
 
@@ -740,7 +741,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
 
              if (authType == 7)
              {
-                 Fdi035Page value = (Fdi035Page)proxy.SelectFdi035(vpfNo, pageNO, pageSize);
+                 Page<Fdi035> value = proxy.SelectFdi035(vpfNo, pageNO, pageSize);
                  Fdi035DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi035DataTable)) as Fdi035DataTable;
                  int j = 0;
 
@@ -764,7 +765,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 8)
              {
-                 Fdi036Page value = (Fdi036Page)proxy.SelectFdi036(vpfNo, pageNO, pageSize);
+                 Page<Fdi036> value = proxy.SelectFdi036(vpfNo, pageNO, pageSize);
                  Fdi036DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi036DataTable)) as Fdi036DataTable;
                  int j = 0;
 
@@ -788,7 +789,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 9)
              {
-                 Fdi037Page value = (Fdi037Page)proxy.SelectFdi037(vpfNo, pageNO, pageSize);
+                 Page<Fdi037> value = proxy.SelectFdi037(vpfNo, pageNO, pageSize);
                  Fdi037DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi037DataTable)) as Fdi037DataTable;
                  int j = 0;
 
@@ -812,7 +813,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 10)
              {
-                 Fdi038Page value = (Fdi038Page)proxy.SelectFdi038(vpfNo, pageNO, pageSize);
+                 Page<Fdi038> value = proxy.SelectFdi038(vpfNo, pageNO, pageSize);
                  Fdi038DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi038DataTable)) as Fdi038DataTable;
                  int j = 0;
 
@@ -836,7 +837,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 11)
              {
-                 Fdi039Page value = (Fdi039Page)proxy.SelectFdi039(vpfNo, pageNO, pageSize);
+                 Page<Fdi039> value = proxy.SelectFdi039(vpfNo, pageNO, pageSize);
                  Fdi039DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi039DataTable)) as Fdi039DataTable;
                  int j = 0;
 
@@ -860,7 +861,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 12)
              {
-                 Fdi040Page value = (Fdi040Page)proxy.SelectFdi040(vpfNo, pageNO, pageSize);
+                 Page<Fdi040> value = proxy.SelectFdi040(vpfNo, pageNO, pageSize);
                  Fdi040DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi040DataTable)) as Fdi040DataTable;
                  int j = 0;
 
@@ -885,7 +886,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
 
              if (authType == 13)
              {
-                 Fdi041Page value = (Fdi041Page)proxy.SelectFdi041(vpfNo, pageNO, pageSize);
+                 Page<Fdi041> value = proxy.SelectFdi041(vpfNo, pageNO, pageSize);
                  Fdi041DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi041DataTable)) as Fdi041DataTable;
                  int j = 0;
 
@@ -909,7 +910,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 14)
              {
-                 Fdi043Page value = (Fdi043Page)proxy.SelectFdi043(vpfNo, pageNO, pageSize);
+                 Page<Fdi043> value = proxy.SelectFdi043(vpfNo, pageNO, pageSize);
                  Fdi043DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi043DataTable)) as Fdi043DataTable;
                  int j = 0;
 
@@ -933,7 +934,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 15)
              {
-                 Fdi045Page value = (Fdi045Page)proxy.SelectFdi045(vpfNo, pageNO, pageSize);
+                 Page<Fdi045> value = proxy.SelectFdi045(vpfNo, pageNO, pageSize);
                  Fdi045DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi045DataTable)) as Fdi045DataTable;
                  int j = 0;
 
@@ -959,7 +960,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 16)
              {
-                 Fdi046Page value = (Fdi046Page)proxy.SelectFdi046(vpfNo, pageNO, pageSize);
+                 Page<Fdi046> value = proxy.SelectFdi046(vpfNo, pageNO, pageSize);
                  Fdi046DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi046DataTable)) as Fdi046DataTable;
                  int j = 0;
 
@@ -983,7 +984,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 17)
              {
-                 Fdi047Page value = (Fdi047Page)proxy.SelectFdi047(vpfNo, pageNO, pageSize);
+                 Page<Fdi047> value = proxy.SelectFdi047(vpfNo, pageNO, pageSize);
                  Fdi047DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi047DataTable)) as Fdi047DataTable;
                  int j = 0;
 
@@ -1007,7 +1008,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 18)
              {
-                 Fdi049Page value = (Fdi049Page)proxy.SelectFdi049(vpfNo, pageNO, pageSize);
+                 Page<Fdi049> value = proxy.SelectFdi049(vpfNo, pageNO, pageSize);
                  Fdi049DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi049DataTable)) as Fdi049DataTable;
                  int j = 0;
 
@@ -1031,7 +1032,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
              }
              if (authType == 19)
              {
-                 Fdi050Page value = (Fdi050Page)proxy.SelectFdi050(vpfNo, pageNO, pageSize);
+                 Page<Fdi050> value = proxy.SelectFdi050(vpfNo, pageNO, pageSize);
                  Fdi050DataTable dataTable = EntityConvert.ToDat(value.Data, typeof(Fdi050DataTable)) as Fdi050DataTable;
                  int j = 0;
 
