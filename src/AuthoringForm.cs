@@ -1063,32 +1063,28 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
         {
             // Every navigator button reads CurrentPageNo and reloads. This relies on the navigator
             // having already moved to the target page before it raises the event.
-            int pageNO = this.clexDataGridViewNavigator1.CurrentPageNo;
-            this.pageQuery(pageNO);
+            this.pageQuery(this.clexDataGridViewNavigator1.CurrentPageNo);
         }
         /// <summary>
         /// 末页
         /// </summary>
         private void clexDataGridViewNavigator1_MoveLastItemClick(object sender, EventArgs e)
         {
-            int pageNO = this.clexDataGridViewNavigator1.CurrentPageNo;
-            this.pageQuery(pageNO);
+            this.pageQuery(this.clexDataGridViewNavigator1.CurrentPageNo);
         }
         /// <summary>
         /// 下一页
         /// </summary>
         private void clexDataGridViewNavigator1_MoveNextItemClick(object sender, EventArgs e)
         {
-            int pageNO = this.clexDataGridViewNavigator1.CurrentPageNo;
-            this.pageQuery(pageNO);
+            this.pageQuery(this.clexDataGridViewNavigator1.CurrentPageNo);
         }
         /// <summary>
         /// 前一页
         /// </summary>
         private void clexDataGridViewNavigator1_MovePreviousItemClick(object sender, EventArgs e)
         {
-            int pageNO = this.clexDataGridViewNavigator1.CurrentPageNo;
-            this.pageQuery(pageNO);
+            this.pageQuery(this.clexDataGridViewNavigator1.CurrentPageNo);
         }
 
         /// <summary>
@@ -1096,8 +1092,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
         /// </summary>
         private void clexDataGridViewNavigator1_GotoItemClick(object sender, EventArgs e)
         {
-            int pageNO = this.clexDataGridViewNavigator1.CurrentPageNo;
-            this.pageQuery(pageNO);
+            this.pageQuery(this.clexDataGridViewNavigator1.CurrentPageNo);
         }
         /// <summary>
         /// 清空所有查询条件
