@@ -18,7 +18,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.DataGridViewTextBoxColumn vpfnoTb;
         private System.Windows.Forms.DataGridViewTextBoxColumn typeTb;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataTb;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dateTb;
         private System.Windows.Forms.DataGridViewTextBoxColumn safestsTb;
         private System.Windows.Forms.DataGridViewTextBoxColumn banksts;
 
@@ -66,7 +66,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
            this.groupBox1 = new System.Windows.Forms.GroupBox();
            this.vpfnoTb = new System.Windows.Forms.DataGridViewTextBoxColumn();
            this.typeTb = new System.Windows.Forms.DataGridViewTextBoxColumn();
-           this.dataTb = new System.Windows.Forms.DataGridViewTextBoxColumn();
+           this.dateTb = new System.Windows.Forms.DataGridViewTextBoxColumn();
            this.safestsTb = new System.Windows.Forms.DataGridViewTextBoxColumn();
            this.banksts = new System.Windows.Forms.DataGridViewTextBoxColumn();
            ((System.ComponentModel.ISupportInitialize)(this.clDataGridView1)).BeginInit();
@@ -170,7 +170,7 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
            this.clDataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.vpfnoTb,
             this.typeTb,
-            this.dataTb,
+            this.dateTb,
             this.safestsTb,
             this.banksts});
            this.clDataGridView1.IsContainTripStripMenu = false;
@@ -260,11 +260,11 @@ namespace ELDATRA.DC.INV.CL.Common.AuthoringSel
            this.typeTb.ReadOnly = true;
            this.typeTb.Width = 170;
            // 
-           // dataTb
+           // dateTb
            // 
-           this.dataTb.HeaderText = "核准日期";
-           this.dataTb.Name = "dataTb";
-           this.dataTb.ReadOnly = true;
+           this.dateTb.HeaderText = "核准日期";
+           this.dateTb.Name = "dateTb";
+           this.dateTb.ReadOnly = true;
            // 
            // safestsTb
            // 
